@@ -5,7 +5,6 @@ using Common.Project;
 using log4net;
 using Common;
 using Common.Controllers;
-using CardDesigner.Plugins;
 using DesignerControls;
 
 namespace CardDesigner

@@ -35,11 +35,13 @@ namespace CardDesigner
 
         /// <summary>
         /// Columns always starts non-null, so UpdateModel can clear it and add to it without a
-        /// check.
+        /// check. DefaultPageSize starts at one of the page-size combo's values, which
+        /// UpdateModel parses.
         /// </summary>
         public GridConfigurationModel()
         {
             Columns = new GridColumnsConfiguration();
+            DefaultPageSize = 20;
         }
     }
 }

@@ -1,0 +1,10 @@
+namespace CardDesigner
+{
+    static class Program
+    {
+        static void Main(string[] args)
+        {
+            DIConfig.Configure();
+        }
+    }
+}
