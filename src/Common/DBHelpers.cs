@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Linq;
 using System.Data.Common;
 
 namespace Common
@@ -22,6 +24,34 @@ namespace Common
                 provider.GetDataAdapter(command).FillSchema(schema, SchemaType.Source);
                 return schema;
             }
+        }
+    
+        /// <summary>
+        /// The schema of the settings' first query.
+        /// </summary>
+        public static DataTable GetSchema(ProjectConnectionSettings connectionSettings)
+        {
+            return GetSchema(connectionSettings.ProviderName, connectionSettings.ConnectionString,
+                             connectionSettings.QueryStrings[0]);
+        }
+
+        /// <summary>
+        /// The names of the schema's columns of the included kinds: numbers, text, dates.
+        /// </summary>
+        public static string[] GetColumns(DataTable schema, bool includeNumber, bool includeString, bool includeDate)
+        {
+            return schema.Columns.Cast<DataColumn>()
+                         .Where(c => (includeNumber && IsNumber(c.DataType)) ||
+                                     (includeString && c.DataType == typeof(string)) ||
+                                     (includeDate && c.DataType == typeof(DateTime)))
+                         .Select(c => c.ColumnName)
+                         .ToArray();
+        }
+
+        static bool IsNumber(Type type)
+        {
+            TypeCode code = Type.GetTypeCode(type);
+            return code >= TypeCode.SByte && code <= TypeCode.Decimal;
         }
     }
 }

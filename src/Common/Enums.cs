@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Text.RegularExpressions;
 
 namespace Common
@@ -19,6 +22,17 @@ namespace Common
         {
             Match match = Regex.Match(query, @"\bFROM\s+(\[[^\]]*\]|\S+)", RegexOptions.IgnoreCase);
             return match.Success ? match.Groups[1].Value : string.Empty;
+        }
+    
+        /// <summary>
+        /// The object whose BinaryFormatter serialization, in base64, is the given text.
+        /// </summary>
+        public static object DesirializeObject(string text)
+        {
+            using (var stream = new MemoryStream(Convert.FromBase64String(text)))
+            {
+                return new BinaryFormatter().Deserialize(stream);
+            }
         }
     }
 }

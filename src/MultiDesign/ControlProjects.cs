@@ -110,7 +110,7 @@ namespace CardDesigner.MultiDesign
             }
         }
 
-        private ProjectConnectionSettings LoadSettings(string proj)
+        internal static ProjectConnectionSettings LoadSettings(string proj)
         {
             var doc = new XmlDocument();
             Common.ProjectConnectionSettings settings = null;

@@ -57,7 +57,7 @@ namespace CardDesigner.MultiDesign
         private void LoadData()
         {
 
-            this.lstColumns.Items.AddRange(this.Wizard.GetColumns(isStringOnly: true, includeLocationOnBackside: false));
+            this.lstColumns.Items.AddRange(this.Wizard.GetColumns(includeString: true, includeDate: false));
             // Selecting index zero throws when no string columns are returned.
             this.lstColumns.SelectedIndex = 0;
             LoadDataMappings();

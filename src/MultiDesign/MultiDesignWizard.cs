@@ -252,7 +252,7 @@ namespace CardDesigner.MultiDesign
 
             
 
-            if (xml.Mode == MappingMode.SimpleMapping)
+            if (xml.Mode == MappingMode.ByValue)
             {
                 xml.COLUMN_MAPPING = this.pageSimpleMapping.SelectedColumn;
             }
@@ -269,7 +269,7 @@ namespace CardDesigner.MultiDesign
             xml.OVERWRITE_PRINTER = this.pageDefaults.OverwritePrinter;
             xml.OVERWRITE_COLUMN = this.pageDefaults.OverwriteColumn;
 
-            if (xml.Mode == MappingMode.SimpleMapping)
+            if (xml.Mode == MappingMode.ByValue)
             {
                 xml.SimpleMapping = new List<SimpleMappedProject>();
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Data.Common;
 using System.IO;
 using System.Linq;
@@ -64,20 +66,39 @@ namespace CardDesigner.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer answers the modal dialog it opens: handle gets the dialog,
-        /// then it is closed. Returns the dialog's title, or null if none opened.
+        /// A card project file (.cdp) whose DataSource node holds the settings serialized as the
+        /// program keeps them; null settings leave the node out.
         /// </summary>
-        public static string AnswerDialog(Action action, Action<Form> handle = null)
+        public static string WriteProject(string folder, string name, ProjectConnectionSettings settings, string surfaces = "")
         {
-            string title = null;
+            string dataSource = "";
+            if (settings != null)
+            {
+                using (var stream = new MemoryStream())
+                {
+                    new BinaryFormatter().Serialize(stream, settings);
+                    dataSource = "<DataSource>" + Convert.ToBase64String(stream.ToArray()) + "</DataSource>";
+                }
+            }
+            string path = Path.Combine(folder, name + ".cdp");
+            File.WriteAllText(path, "<CardProject>" + dataSource + surfaces + "</CardProject>");
+            return path;
+        }
+
+        /// <summary>
+        /// Runs action while a timer answers each modal dialog it opens: handle gets the dialog,
+        /// then it is closed. Returns the titles of the dialogs, in order.
+        /// </summary>
+        public static List<string> AnswerDialogs(Action action, Action<Form> handle = null)
+        {
+            var titles = new List<string>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 if (dialog == null)
                     return;
-                timer.Stop();
-                title = dialog.Text;
+                titles.Add(dialog.Text);
                 handle?.Invoke(dialog);
                 if (dialog.Visible)
                     dialog.Close();
@@ -92,7 +113,12 @@ namespace CardDesigner.Tests
                 timer.Stop();
                 timer.Dispose();
             }
-            return title;
+            return titles;
+        }
+
+        public static string AnswerDialog(Action action, Action<Form> handle = null)
+        {
+            return AnswerDialogs(action, handle).SingleOrDefault();
         }
     }
 }
