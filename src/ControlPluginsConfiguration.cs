@@ -1,6 +1,5 @@
 using Common.Licensing;
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
