@@ -31,16 +31,18 @@ namespace CardDesigner
 
         /// <summary>
         /// Call this before the control loads, because the Load handler reads the model and the
-        /// connection settings. The schema comes from the first query string and is used later to
-        /// type-check default values.
+        /// connection settings. The schema comes from the first query string, and is empty while
+        /// there is none; it is used later to type-check default values.
         /// </summary>
         public void Bind(GridConfigurationModel model, ProjectConnectionSettings connectionSettings)
         {
             this.model = model;
             this.connectionSettings = connectionSettings;
-            dtSchema = DBHelpers.GetSchema(this.connectionSettings.ProviderName,
-                                           this.connectionSettings.ConnectionString,
-                                           this.connectionSettings.QueryStrings[0]);
+            dtSchema = this.connectionSettings.QueryStrings.Count == 0
+                           ? new DataTable()
+                           : DBHelpers.GetSchema(this.connectionSettings.ProviderName,
+                                                 this.connectionSettings.ConnectionString,
+                                                 this.connectionSettings.QueryStrings[0]);
         }
 
         /// <summary>
@@ -128,7 +130,7 @@ namespace CardDesigner
                                             ColumnName = row.Cells["cnColumns"].Value.ToString(),
                                             ColumnDescription = row.Cells["cnDescription"].Value.ToString(),
                                             Align = (Enums.ColumnTextAlign) row.Cells["cnAlign"].Value,
-                                            DefaultValue = (row.Cells["DefaultValue"].Value as string)
+                                            DefaultValue = row.Cells["DefaultValue"].Value?.ToString()
                                         };
 
                 // An unchecked Is Visible cell holds an empty string, since the column's
@@ -294,9 +296,11 @@ namespace CardDesigner
         }
 
         /// <summary>
-        /// Default values are checked against the schema column with the same name. Empty input on
-        /// a nullable column becomes DBNull. Any other input has to convert to the column's type,
-        /// e.g. "12" for Int32, or the edit is cancelled and focus stays in the cell.
+        /// Default values are checked against the schema column with the same name; a column the
+        /// query does not select keeps its input unchecked. Empty input on a nullable column
+        /// becomes DBNull. Any other input has to convert to the column's type, e.g. "12" for
+        /// Int32, or the edit is cancelled and focus stays in the cell. UpdateModel saves the
+        /// converted value as text.
         /// </summary>
         void gridColumns_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
@@ -305,6 +309,8 @@ namespace CardDesigner
             {
                 string columnName = row.Cells["cnColumns"].Value as string;
                 DataColumn column = dtSchema.Columns[columnName];
+                if (column == null)
+                    return;
                 Type columnType = column.DataType;
                 try
                 {

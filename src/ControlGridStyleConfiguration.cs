@@ -85,8 +85,8 @@ namespace CardDesigner
 
     private void dataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-      // Row 1 font name and size are placeholders, so clicks there open no dialog.
-      if (e.RowIndex == 1 && (e.ColumnIndex == 1 || e.ColumnIndex == 2))
+      // Header clicks (row -1) and the placeholder font name and size of row 1 open no dialog.
+      if (e.RowIndex < 0 || (e.RowIndex == 1 && (e.ColumnIndex == 1 || e.ColumnIndex == 2)))
         return;
 
       switch (e.ColumnIndex)
@@ -128,9 +128,12 @@ namespace CardDesigner
       if (e.ColumnIndex == 2)
       {
         // Rebuilds the hidden font with the edited size, keeping family and style; for example
-        // Arial Bold at 9 edited to 12 becomes Arial Bold 12.
+        // Arial Bold at 9 edited to 12 becomes Arial Bold 12. A cleared or non-positive size
+        // leaves the font as it was.
+        if (!(dataGridView.Rows[e.RowIndex].Cells[2].Value is float size) || size <= 0)
+          return;
         var font = (System.Drawing.Font)dataGridView.Rows[e.RowIndex].Cells[5].Value;
-        font = new System.Drawing.Font(font.FontFamily, (float)dataGridView.Rows[e.RowIndex].Cells[2].Value, font.Style);
+        font = new System.Drawing.Font(font.FontFamily, size, font.Style);
         dataGridView.Rows[e.RowIndex].Cells[5].Value = font;
       }
     }

@@ -17,6 +17,11 @@ namespace CardDesigner
       {
         components.Dispose();
       }
+      if (disposing)
+      {
+        colorDialog.Dispose();
+        fontDialog.Dispose();
+      }
       base.Dispose(disposing);
     }
 
@@ -88,6 +93,7 @@ namespace CardDesigner
       this.Area.HeaderText = "Area";
       this.Area.Name = "Area";
       this.Area.ReadOnly = true;
+      this.Area.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
       this.Area.Width = 54;
       // 
       // FontName
@@ -98,6 +104,7 @@ namespace CardDesigner
       this.FontName.Name = "FontName";
       this.FontName.ReadOnly = true;
       this.FontName.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+      this.FontName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
       this.FontName.Width = 53;
       // 
       // FontSize
@@ -108,6 +115,7 @@ namespace CardDesigner
       this.FontSize.Frozen = true;
       this.FontSize.HeaderText = "Font Size";
       this.FontSize.Name = "FontSize";
+      this.FontSize.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
       this.FontSize.Width = 76;
       // 
       // FontColor

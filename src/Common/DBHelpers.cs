@@ -18,19 +18,24 @@ namespace Common
             {
                 connection.ConnectionString = connectionString;
                 connection.Open();
-                DbCommand command = connection.CreateCommand();
-                command.CommandText = query;
-                var schema = new DataTable();
-                provider.GetDataAdapter(command).FillSchema(schema, SchemaType.Source);
-                return schema;
+                using (DbCommand command = connection.CreateCommand())
+                using (DbDataAdapter adapter = provider.GetDataAdapter(command))
+                {
+                    command.CommandText = query;
+                    var schema = new DataTable();
+                    adapter.FillSchema(schema, SchemaType.Source);
+                    return schema;
+                }
             }
         }
     
         /// <summary>
-        /// The schema of the settings' first query.
+        /// The schema of the settings' first query; an empty table when there is no query.
         /// </summary>
         public static DataTable GetSchema(ProjectConnectionSettings connectionSettings)
         {
+            if (connectionSettings.QueryStrings.Count == 0)
+                return new DataTable();
             return GetSchema(connectionSettings.ProviderName, connectionSettings.ConnectionString,
                              connectionSettings.QueryStrings[0]);
         }

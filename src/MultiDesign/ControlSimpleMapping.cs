@@ -78,12 +78,12 @@ namespace CardDesigner.MultiDesign
             }
 
             DbFactoryProvider fac = new DbFactoryProvider(MultiProject.ConnectionSettings.ProviderName);
-            var conn = fac.GetConnection();
+            using var conn = fac.GetConnection();
             conn.ConnectionString = MultiProject.ConnectionSettings.ConnectionString;
             conn.Open();
             string tableName = Enums.ExtractTableNameFromQuery(MultiProject.ConnectionSettings.QueryStrings[0]);
             tableName = tableName.Trim();
-            var cmd = conn.CreateCommand();
+            using var cmd = conn.CreateCommand();
             // Any closing bracket in the column name is doubled so the name cannot end the
             // bracketed identifier early. The table name is used as extracted from the first query
             // string, without quoting.
@@ -92,7 +92,7 @@ namespace CardDesigner.MultiDesign
 
             cmd.CommandType = CommandType.Text;
             DataTable dt = new DataTable();
-            var da = fac.GetDataAdapter(cmd);
+            using var da = fac.GetDataAdapter(cmd);
             da.Fill(dt);
             foreach(var mapping in this.MultiProject.Projects)
             {

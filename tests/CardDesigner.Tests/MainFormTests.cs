@@ -80,6 +80,28 @@ namespace CardDesigner.Tests
         }
 
         [Fact]
+        public void SettingsPagesOpenForAProjectWithoutAQuery()
+        {
+            var settings = PeopleDatabase(folder);
+            settings.QueryStrings.Clear();
+            using (var window = new MainForm())
+            {
+                window.Show();
+                window.OpenProject(WriteProject(folder, "Unqueried", settings, Surfaces));
+                int gridRows = -1;
+                AnswerDialog(() => Item(window, "projectSettingsMenuItem").PerformClick(), dialog =>
+                {
+                    var tree = Field<TreeView>(dialog, "treeView");
+                    tree.SelectedNode = tree.Nodes[1];
+                    gridRows = Field<DataGridView>(Field<Panel>(dialog, "pagePanel").Controls[0], "gridColumns").Rows.Count;
+                    tree.SelectedNode = tree.Nodes[3];
+                });
+                Assert.Equal(0, gridRows);
+                Assert.Empty(Field<PluginsConfigurationModel>(window, "pluginsModel").DBColumns);
+            }
+        }
+
+        [Fact]
         public void MenuOpensTheExportSecurityAndWizardDialogs()
         {
             string project = WriteProject(folder, "Students", PeopleDatabase(folder), Surfaces);

@@ -64,6 +64,7 @@ namespace CardDesigner.Tests
                 var columns = Field<ComboBox>(mapping, "lstColumns");
                 Assert.Equal(new[] { "Name", "Kind" }, columns.Items.Cast<string>());
                 columns.SelectedItem = "Kind";
+                Assert.Equal(0, OpenHandles(Path.Combine(folder, "people.db")));
                 var grid = Field<DataGridView>(mapping, "dataGridView1");
                 var cell = (DataGridViewComboBoxCell)grid.Rows[0].Cells["cnDataMapping"];
                 Assert.Equal(new[] { "Student", "Teacher" }, cell.Items.Cast<string>().OrderBy(v => v));

@@ -82,6 +82,31 @@ namespace CardDesigner.Tests
         }
 
         [Fact]
+        public void GridPageSavesConvertedDefaultsAndLeavesColumnsOutsideTheQueryUnchecked()
+        {
+            var settings = PeopleDatabase(TempFolder());
+            settings.QueryStrings[0] = "SELECT Id, Name FROM People";
+            var model = new GridConfigurationModel();
+            var page = new ControlGridConfiguration();
+            page.Bind(model, settings);
+            using (var form = new Form())
+            {
+                form.Controls.Add(page);
+                form.Show();
+                var grid = Field<DataGridView>(page, "gridColumns");
+                // The value as validation converts it for the Id column's type
+                grid.Rows[0].Cells["DefaultValue"].Value = 12L;
+                grid.CurrentCell = grid.Rows[3].Cells["DefaultValue"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "Guest";
+                grid.CurrentCell = grid.Rows[3].Cells["cnColumns"];
+                Assert.True(page.UpdateModel());
+                Assert.Equal("12", model.Columns["Id"].DefaultValue);
+                Assert.Equal("Guest", model.Columns["Kind"].DefaultValue);
+            }
+        }
+
+        [Fact]
         public void GridStylePageEditsAndRestoresTheStyle()
         {
             var style = new GridStyle();
@@ -100,6 +125,31 @@ namespace CardDesigner.Tests
             Field<Button>(page, "btnRestoreDefaults").PerformClick();
             Assert.Equal(new GridStyle().DataCell.FontSize, style.DataCell.FontSize);
             Assert.Equal(new GridStyle().DataCell.FontSize, (float)grid.Rows[2].Cells[2].Value);
+        }
+
+        [Fact]
+        public void GridStylePageKeepsItsRowsAndFontsOnHeaderClicksAndUnusableSizes()
+        {
+            var style = new GridStyle();
+            var page = new ControlGridStyleConfiguration();
+            page.Bind(style);
+            using (var form = new Form())
+            {
+                form.Controls.Add(page);
+                form.Show();
+                var grid = Field<DataGridView>(page, "dataGridView");
+                var header = new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Invoke(page, "dataGridView_CellClick", grid, new DataGridViewCellEventArgs(1, -1));
+                Invoke(grid, "OnColumnHeaderMouseClick", header);
+                Assert.Equal("Column Header", grid.Rows[0].Cells[0].Value);
+
+                grid.Rows[2].Cells[2].Value = null;
+                grid.Rows[0].Cells[2].Value = 0f;
+                Assert.True(page.UpdateModel());
+                Assert.True(style.ColumnHeader.Font.Bold);
+                Assert.Equal(new GridStyle().ColumnHeader.FontSize, style.ColumnHeader.FontSize);
+                Assert.Equal(new GridStyle().DataCell.FontSize, style.DataCell.FontSize);
+            }
         }
 
         [Fact]

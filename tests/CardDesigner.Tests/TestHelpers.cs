@@ -55,6 +55,22 @@ namespace CardDesigner.Tests
             }
         }
 
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int readlink(string path, byte[] buffer, int size);
+
+        /// <summary>
+        /// How many of this process's file descriptors are open on the file.
+        /// </summary>
+        public static int OpenHandles(string path)
+        {
+            var buffer = new byte[4096];
+            return Directory.GetFiles("/proc/self/fd").Count(fd =>
+            {
+                int length = readlink(fd, buffer, buffer.Length);
+                return length > 0 && System.Text.Encoding.UTF8.GetString(buffer, 0, length) == path;
+            });
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
