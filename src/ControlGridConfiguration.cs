@@ -38,11 +38,7 @@ namespace CardDesigner
         {
             this.model = model;
             this.connectionSettings = connectionSettings;
-            dtSchema = this.connectionSettings.QueryStrings.Count == 0
-                           ? new DataTable()
-                           : DBHelpers.GetSchema(this.connectionSettings.ProviderName,
-                                                 this.connectionSettings.ConnectionString,
-                                                 this.connectionSettings.QueryStrings[0]);
+            dtSchema = DBHelpers.GetSchema(this.connectionSettings);
         }
 
         /// <summary>
