@@ -54,7 +54,7 @@ namespace CardDesigner
         /// </summary>
         public bool UpdateModel()
         {
-            return true; ;
+            return true;
         }
         public Control Control { get => this; }
 
@@ -88,9 +88,9 @@ namespace CardDesigner
 
         private void buttonNfc_Click(object sender, EventArgs e)
         {
-            using (var PlugMifare = Plugin.FactorySolution.PluginFactory.CreateNFCSettingWindow(model.Nfc, model.DBColumns))
+            using (var PlugNfc = Plugin.FactorySolution.PluginFactory.CreateNFCSettingWindow(model.Nfc, model.DBColumns))
             {
-                PlugMifare.ShowDialog(this);
+                PlugNfc.ShowDialog(this);
             }
         }
 
