@@ -42,13 +42,11 @@ namespace CardDesigner
         }
 
         /// <summary>
-        /// Index 7 is the Format column in the designer's column order, so reordering the columns
-        /// breaks this cast. Each cell stores the format key ("d", "D", "t" or "CUSTOM") and the
-        /// combo shows the friendly name.
+        /// Each cell of the Format column stores the format key ("d", "D", "t" or "CUSTOM") and
+        /// the combo shows the friendly name.
         /// </summary>
         void InitializeFormatColumn()
         {
-            var formatColumn = (DataGridViewComboBoxColumn)gridColumns.Columns[7];
             var values = new List<KeyValuePair<string, string>>
             {
                 new KeyValuePair<string, string>("d", "Short"),
@@ -57,19 +55,18 @@ namespace CardDesigner
                 new KeyValuePair<string, string>("CUSTOM", "Custom")
             };
 
-            formatColumn.ValueMember = "Key";
-            formatColumn.DisplayMember = "Value";
-            formatColumn.DataPropertyName = "Key";
-            formatColumn.DataSource = values;
+            Format.ValueMember = "Key";
+            Format.DisplayMember = "Value";
+            Format.DataPropertyName = "Key";
+            Format.DataSource = values;
         }
 
         /// <summary>
-        /// Index 3 is the Align column. The cell value is the enum itself, so UpdateModel can cast
-        /// it straight back to ColumnTextAlign.
+        /// The Align column's cell value is the enum itself, so UpdateModel can cast it straight
+        /// back to ColumnTextAlign.
         /// </summary>
         void InitializeAlignColumn()
         {
-            var alignColumn = (DataGridViewComboBoxColumn)gridColumns.Columns[3];
             var alignValues = new List<object>
                               {
                                   new
@@ -89,10 +86,10 @@ namespace CardDesigner
                                   }
                               };
 
-            alignColumn.ValueMember = "Value";
-            alignColumn.DisplayMember = "Display";
-            alignColumn.DataPropertyName = "Value";
-            alignColumn.DataSource = alignValues;
+            cnAlign.ValueMember = "Value";
+            cnAlign.DisplayMember = "Display";
+            cnAlign.DataPropertyName = "Value";
+            cnAlign.DataSource = alignValues;
         }
 
         public bool DefaultIsRightToLeft { get; set; }
