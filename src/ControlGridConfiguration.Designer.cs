@@ -313,7 +313,7 @@ namespace CardDesigner
             this.Controls.Add(this.basePanel);
             this.Name = "ControlGridConfiguration";
             this.Size = new System.Drawing.Size(610, 552);
-            this.Load += new System.EventHandler(this.frmConnectionConfiguration_Load);
+            this.Load += new System.EventHandler(this.ControlGridConfiguration_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.basePanel.ResumeLayout(false);

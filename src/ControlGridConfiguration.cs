@@ -159,7 +159,7 @@ namespace CardDesigner
             groupBox1.Enabled = chIsEditable.Checked;
         }
 
-        void frmConnectionConfiguration_Load(object sender, EventArgs e)
+        void ControlGridConfiguration_Load(object sender, EventArgs e)
         {
             UpdateView();
         }

@@ -194,7 +194,7 @@ namespace CardDesigner.MultiDesign
             this.Name = "MultiDesignWizard";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Multi Design Wizard";
-            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.Load += new System.EventHandler(this.MultiDesignWizard_Load);
             this.pnlMain.ResumeLayout(false);
             this.ResumeLayout(false);
 

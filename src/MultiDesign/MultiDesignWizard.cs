@@ -374,7 +374,7 @@ namespace CardDesigner.MultiDesign
             this.Close();
         }
 
-        private void frmMain_Load(object sender, System.EventArgs e)
+        private void MultiDesignWizard_Load(object sender, System.EventArgs e)
         {
             pageProjects = new ControlProjects();
             this.pnlMain.Controls.Add(pageProjects);
