@@ -96,9 +96,8 @@ namespace CardDesigner.MultiDesign
             da.Fill(dt);
             foreach(var mapping in this.MultiProject.Projects)
             {
-                DataGridViewRow r = null;
                 var i = this.dataGridView1.Rows.Add();
-                r = this.dataGridView1.Rows[i];
+                DataGridViewRow r = this.dataGridView1.Rows[i];
                 r.Cells["cnProject"].Value = mapping.Name;
                 r.Tag = mapping;
 
@@ -132,8 +131,7 @@ namespace CardDesigner.MultiDesign
 
         public string GetProjectName(string project)
         {
-            var name = Path.GetFileNameWithoutExtension(project);
-            return name;
+            return Path.GetFileNameWithoutExtension(project);
         }
 
 
