@@ -48,9 +48,11 @@ namespace CardDesigner.Tests
                 connection.Open();
                 foreach (string statement in statements)
                 {
-                    DbCommand command = connection.CreateCommand();
-                    command.CommandText = statement;
-                    command.ExecuteNonQuery();
+                    using (DbCommand command = connection.CreateCommand())
+                    {
+                        command.CommandText = statement;
+                        command.ExecuteNonQuery();
+                    }
                 }
             }
         }
